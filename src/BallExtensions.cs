@@ -24,9 +24,8 @@ public static class BallExtensions
             return;
         }
 
-        var currentBallId = GetBallModelId(player);
         // Skip sending an unchanged id, so repeated calls cause no network update.
-        if (currentBallId != ballId)
+        if (GetBallModelId(player) != ballId)
         {
             player.SetCustomProperties(new ExitGames.Client.Photon.Hashtable() { { "ballModel", ballId} }, null, false);
         }
